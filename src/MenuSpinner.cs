@@ -10,7 +10,7 @@ public class MenuSpinner : MonoBehaviour
 
     void Update()
     {
-        // Turns by deltaTime degrees each second, independent of frame rate.
+        // Turns one degree a second, independent of frame rate.
         transform.Rotate(Vector3.down, -Time.deltaTime);
 
 
