@@ -20,12 +20,17 @@ public static class Player
             new GameObject().AddComponent<CollectibleHooman>();
     }
 
-    public static void Main()
+    public static void Boot()
     {
         Time.deltaTime = 1 / 60f;
         SceneManager.sceneCountInBuildSettings = 2;
         SceneManager.build = Build;
         SceneManager.LoadScene(0);
+    }
+
+    public static void Main()
+    {
+        Boot();
         for (string line; (line = Console.ReadLine()) != null;)
         {
             Input.anyKey = line != "";

@@ -6,11 +6,8 @@ public class JobTests
 {
     public JobTests()
     {
-        Time.deltaTime = 1 / 60f;
         Input.anyKey = false;
-        SceneManager.sceneCountInBuildSettings = 2;
-        SceneManager.build = Player.Build;
-        SceneManager.LoadScene(0);
+        Player.Boot();
     }
 
     [Fact]
